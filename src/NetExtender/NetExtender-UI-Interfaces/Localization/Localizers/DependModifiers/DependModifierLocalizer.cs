@@ -1,0 +1,77 @@
+namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.DependModifiers
+{
+    using System;
+
+    using Quest.Common.Forms;
+    using Quest.Common.Forms.Localization;
+    using Quest.Schema.Common.UI.Interfaces.Localization.Resources.DependModifiers;
+
+    /// <invariants>
+    ///     <invariant>!ReferenceEquals(NameLocalizer, null)</invariant>
+    /// </invariants>
+    // ReSharper disable once PartialTypeWithSinglePart
+    public class DependModifierLocalizer : CachedLocalizerWithNameAndIcon<uint>
+    {
+        protected const int LastIcoIndex = (int)IcoIndexes.Text;
+
+        public DependModifierLocalizer(Shared.Localization.ILocalizer<uint, string> nameLocalizer)
+            : base(nameLocalizer)
+        {
+        }
+
+        protected override void ProtectedFill(ImageHost host)
+        {
+            host.Add(Icons.Broken);
+            host.Add(Icons.Strong);
+            host.Add(Icons.Soft);
+            host.Add(Icons.Property);
+            host.Add(Icons.Snapshot);
+            host.Add(Icons.Text);
+        }
+
+        protected override int GetIcoIndexForValue(uint value)
+        {
+            switch (value)
+            {
+                case 2048:
+                    return (short)IcoIndexes.Broken;
+
+                case 3:
+                    return (short)IcoIndexes.Strong;
+
+                case 5:
+                    return (short)IcoIndexes.Soft;
+
+                case 16:
+                    return (short)IcoIndexes.Property;
+
+                case 32:
+                    return (short)IcoIndexes.Snapshot;
+
+                case 8:
+                    return (short)IcoIndexes.Text;
+                                  
+                default:
+                    throw new ApplicationException("Wrong logical branch.");
+            }
+        }
+
+        // ReSharper disable InconsistentNaming
+        protected static class IcoIndexes
+        {
+            public const int Broken = 0;
+            
+            public const int Strong = 1;
+            
+            public const int Soft = 2;
+            
+            public const int Property = 3;
+            
+            public const int Snapshot = 4;
+            
+            public const int Text = 5;
+        }
+
+        // ReSharper restore InconsistentNaming
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+
+namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.DependTypes
+{
+	/// <summary>
+	/// Класс чтобы локализовать допустимые типы зависимости
+	/// </summary>
+	public class DependTypeLocalizer : Quest.Common.Forms.Localization.CachedLocalizerWithNameAndIcon<uint>
+	{
+		#region Constructors
+		/// <summary>
+		/// Создать Локализатор
+		/// </summary>
+		public DependTypeLocalizer()
+			: this(new Quest.Schema.Common.Interfaces.Localization.DependType.DependTypeNameLocalizer())
+		{
+		}
+
+		/// <summary>
+		/// Создать Локализатор
+		/// </summary>
+		/// <param name="nameLocalizer">Локализатор имени</param>
+		public DependTypeLocalizer(Shared.Localization.ILocalizer<uint, string> nameLocalizer)
+			: base(nameLocalizer)
+		{
+		}
+
+		#endregion
+
+		protected override void ProtectedFill(Quest.Common.Forms.Localization.ImageHost list)
+		{
+			list.Add(Resources.DependTypes.Icons.Above);
+			list.Add(Resources.DependTypes.Icons.AboveStrong);
+			list.Add(Resources.DependTypes.Icons.AboveSoft);
+			list.Add(Resources.DependTypes.Icons.AboveStrongBroken);
+			list.Add(Resources.DependTypes.Icons.AboveSoftBroken);
+			list.Add(Resources.DependTypes.Icons.Under);
+			list.Add(Resources.DependTypes.Icons.UnderStrong);
+			list.Add(Resources.DependTypes.Icons.UnderSoft);
+			list.Add(Resources.DependTypes.Icons.UnderStrongBroken);
+			list.Add(Resources.DependTypes.Icons.UnderSoftBroken);
+		}
+
+		protected override int GetIcoIndexForValue(uint value)
+		{
+			switch (value)
+			{
+				case (uint)0:
+					return -1;
+				case 0x10000u:
+					return 0;
+				case 0x10003u:
+					return 1;
+				case 0x10005u:
+					return 2;
+				case 0x10803u:
+					return 3;
+				case 0x10805u:
+					return 4;
+				case 0x20000u:
+					return 5;
+				case 0x20003u:
+					return 6;
+				case 0x20005u:
+					return 7;
+				case 0x20803u:
+					return 8;
+				case 0x20805u:
+					return 9;
+			}
+			throw new ApplicationException("Wrong logical branch.");
+		}
+
+
+		#region IconIndexesClass
+
+		public static class IcoIndexes
+		{
+			public const int Above = 0;
+			public const int AboveStrong = 1;
+			public const int AboveSoft = 2;
+			public const int AboveStrongBroken = 3;
+			public const int AboveSoftBroken = 4;
+			public const int Under = 5;
+			public const int UnderStrong = 6;
+			public const int UnderSoft = 7;
+			public const int UnderStrongBroken = 8;
+			public const int UnderSoftBroken = 9;
+		}
+
+		#endregion
+	}
+}
