@@ -1,6 +1,6 @@
 using System;
 using Quest.Common.Forms.Settings;
-using Quest.Schema.Common.UI.Interfaces.Localization.Resources.ModelViewerContainerFilter;
+using Quest.Schema.Common.UI.Interfaces.Localization.Resources.TreeViewTemplateSettings;
 using Quest.Shared.Localization;
 
 namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.Filter

@@ -74,5 +74,23 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Resources.TreeViewTempl
 				return ResourceManager.GetString("New", resourceCulture);
 			}
 		}
+		
+		/// <summary>
+		///   Ищет локализованную строку, похожую на Развернуть/Свернуть.
+		/// </summary>
+		internal static string ExpandCollapse {
+			get {
+				return ResourceManager.GetString("ExpandCollapse", resourceCulture);
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованную строку, похожую на Сохранить.
+		/// </summary>
+		internal static string Save {
+			get {
+				return ResourceManager.GetString("Save", resourceCulture);
+			}
+		}
 	}
 }

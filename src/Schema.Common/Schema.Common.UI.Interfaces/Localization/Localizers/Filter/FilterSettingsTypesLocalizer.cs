@@ -3,7 +3,7 @@ using Quest.Common.Forms.Localization;
 using Quest.Common.Forms.Settings;
 using Quest.Schema.Common.UI.Interfaces.Localization.Resources.Filter;
 using Quest.Shared.Localization;
-using Quest.Schema.Common.UI.Interfaces.Localization.Resources.ModelViewerContainerFilter;
+using Quest.Schema.Common.UI.Interfaces.Localization.Resources.TreeViewTemplateSettings;
 
 namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.Filter
 {

@@ -1,7 +1,6 @@
 using Quest.Common.Forms.Localization;
 using Quest.Common.Forms.Settings;
 using Quest.Shared.Localization;
-using Quest.Shared.Storage;
 
 namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.Filter
 {

@@ -1,5 +1,5 @@
 using Quest.Common.Forms.Settings;
-using Quest.Schema.Common.UI.Interfaces.Localization.Resources.ModelViewerContainerFilter;
+using Quest.Schema.Common.UI.Interfaces.Localization.Resources.TreeViewTemplateSettings;
 using Quest.Shared.Localization;
 
 namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.Filter

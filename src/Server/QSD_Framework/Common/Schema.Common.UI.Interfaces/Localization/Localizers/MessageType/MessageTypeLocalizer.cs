@@ -1,6 +1,5 @@
 using System;
 using Quest.Common.Forms.Localization;
-using Quest.Schema.Common.Interfaces.Localization.MessageType;
 using Quest.Schema.Common.Interfaces.Messaging;
 using Quest.Schema.Common.UI.Interfaces.Localization.Resources.MessageType;
 

@@ -1,0 +1,86 @@
+namespace Quest.Schema.Common.UI.Interfaces.Localization.Resources.Filter {
+	/// <summary>
+	///   Класс ресурса со строгой типизацией для поиска локализованных строк и т.д.
+	/// </summary>
+	// Этот класс создан автоматически классом StronglyTypedResourceBuilder
+	// с помощью такого средства, как ResGen или Visual Studio.
+	// Чтобы добавить или удалить член, измените файл .ResX и снова запустите ResGen
+	// с параметром /str или перестройте свой проект VS.
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	internal class FilterInfoNames {
+		
+		private static global::System.Resources.ResourceManager resourceMan;
+		
+		private static global::System.Globalization.CultureInfo resourceCulture;
+		
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+		internal FilterInfoNames() {
+		}
+		
+		/// <summary>
+		///   Возвращает кэшированный экземпляр ResourceManager, использованный этим классом.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Resources.ResourceManager ResourceManager {
+			get {
+				if (object.ReferenceEquals(resourceMan, null)) {
+					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Quest.Schema.Common.UI.Interfaces.Localization.Resources.Filter.FilterInfoNames", typeof(FilterInfoNames).Assembly);
+					resourceMan = temp;
+				}
+				return resourceMan;
+			}
+		}
+		
+		/// <summary>
+		///   Перезаписывает свойство CurrentUICulture текущего потока для всех
+		///   обращений к ресурсам с помощью этого класса ресурса со строгой типизацией.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Globalization.CultureInfo Culture {
+			get {
+				return resourceCulture;
+			}
+			set {
+				resourceCulture = value;
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованную строку, похожую на Статус сравнения.
+		/// </summary>
+		internal static string CompareStatus {
+			get {
+				return ResourceManager.GetString("CompareStatus", resourceCulture);
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованную строку, похожую на Типы поиска.
+		/// </summary>
+		internal static string SearchTypes {
+			get {
+				return ResourceManager.GetString("SearchTypes", resourceCulture);
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованную строку, похожую на Статус синхронизации.
+		/// </summary>
+		internal static string SyncStatus {
+			get {
+				return ResourceManager.GetString("SyncStatus", resourceCulture);
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованную строку, похожую на Типы объектов.
+		/// </summary>
+		internal static string Types {
+			get {
+				return ResourceManager.GetString("Types", resourceCulture);
+			}
+		}
+	}
+}

@@ -1,0 +1,130 @@
+namespace Quest.Schema.Common.UI.Interfaces.Localization.Resources.Filter {
+	/// <summary>
+	///   Класс ресурса со строгой типизацией для поиска локализованных строк и т.д.
+	/// </summary>
+	// Этот класс создан автоматически классом StronglyTypedResourceBuilder
+	// с помощью такого средства, как ResGen или Visual Studio.
+	// Чтобы добавить или удалить член, измените файл .ResX и снова запустите ResGen
+	// с параметром /str или перестройте свой проект VS.
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	internal class Icons {
+		
+		private static global::System.Resources.ResourceManager resourceMan;
+		
+		private static global::System.Globalization.CultureInfo resourceCulture;
+		
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+		internal Icons() {
+		}
+		
+		/// <summary>
+		///   Возвращает кэшированный экземпляр ResourceManager, использованный этим классом.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Resources.ResourceManager ResourceManager {
+			get {
+				if (object.ReferenceEquals(resourceMan, null)) {
+					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Quest.Schema.Common.UI.Interfaces.Localization.Resources.Filter.Icons", typeof(Icons).Assembly);
+					resourceMan = temp;
+				}
+				return resourceMan;
+			}
+		}
+		
+		/// <summary>
+		///   Перезаписывает свойство CurrentUICulture текущего потока для всех
+		///   обращений к ресурсам с помощью этого класса ресурса со строгой типизацией.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Globalization.CultureInfo Culture {
+			get {
+				return resourceCulture;
+			}
+			set {
+				resourceCulture = value;
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованный ресурс типа System.Drawing.Icon.
+		/// </summary>
+		internal static System.Drawing.Icon Filter_CompareStatus {
+			get {
+				object obj = ResourceManager.GetObject("Filter_CompareStatus", resourceCulture);
+				return ((System.Drawing.Icon)(obj));
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованный ресурс типа System.Drawing.Icon.
+		/// </summary>
+		internal static System.Drawing.Icon Filter_Delete {
+			get {
+				object obj = ResourceManager.GetObject("Filter_Delete", resourceCulture);
+				return ((System.Drawing.Icon)(obj));
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованный ресурс типа System.Drawing.Icon.
+		/// </summary>
+		internal static System.Drawing.Icon Filter_New {
+			get {
+				object obj = ResourceManager.GetObject("Filter_New", resourceCulture);
+				return ((System.Drawing.Icon)(obj));
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованный ресурс типа System.Drawing.Icon.
+		/// </summary>
+		internal static System.Drawing.Icon Filter_ObjTypes {
+			get {
+				object obj = ResourceManager.GetObject("Filter_ObjTypes", resourceCulture);
+				return ((System.Drawing.Icon)(obj));
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованный ресурс типа System.Drawing.Icon.
+		/// </summary>
+		internal static System.Drawing.Icon Filter_Predefined {
+			get {
+				object obj = ResourceManager.GetObject("Filter_Predefined", resourceCulture);
+				return ((System.Drawing.Icon)(obj));
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованный ресурс типа System.Drawing.Icon.
+		/// </summary>
+		internal static System.Drawing.Icon Filter_Save {
+			get {
+				object obj = ResourceManager.GetObject("Filter_Save", resourceCulture);
+				return ((System.Drawing.Icon)(obj));
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованный ресурс типа System.Drawing.Icon.
+		/// </summary>
+		internal static System.Drawing.Icon Filter_SyncStatus {
+			get {
+				object obj = ResourceManager.GetObject("Filter_SyncStatus", resourceCulture);
+				return ((System.Drawing.Icon)(obj));
+			}
+		}
+		
+		/// <summary>
+		///   Ищет локализованный ресурс типа System.Drawing.Icon.
+		/// </summary>
+		internal static System.Drawing.Icon Filter_UserDefined {
+			get {
+				object obj = ResourceManager.GetObject("Filter_UserDefined", resourceCulture);
+				return ((System.Drawing.Icon)(obj));
+			}
+		}
+	}
+}
