@@ -10,6 +10,7 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
 fi
 
 dotnet build tests/Quest.Schema.Common.UI.Interfaces.Tests -c Release
+dotnet build examples/OptionsGrid -c Release
 
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 results=tests/Quest.Schema.Common.UI.Interfaces.Tests/bin/results.xml

@@ -9,16 +9,25 @@ namespace Quest.Shared.Serialization
 	public abstract class Formatters
 	{
 		#region Nested types
-		private sealed class Int32Formatter : Formatter<int>
+		private sealed class DelegateFormatter<T> : Formatter<T>
 		{
-			public override void SerializeTo(int value, BinaryWriter writer)
+			public DelegateFormatter(Action<BinaryWriter, T> write, Func<BinaryReader, T> read)
 			{
-				writer.Write(value);
+				m_write = write;
+				m_read = read;
 			}
 
-			public override int DeserializeFrom(BinaryReader reader)
+			private readonly Action<BinaryWriter, T> m_write;
+			private readonly Func<BinaryReader, T> m_read;
+
+			public override void SerializeTo(T value, BinaryWriter writer)
 			{
-				return reader.ReadInt32();
+				m_write(writer, value);
+			}
+
+			public override T DeserializeFrom(BinaryReader reader)
+			{
+				return m_read(reader);
 			}
 		}
 
@@ -42,11 +51,24 @@ namespace Quest.Shared.Serialization
 			Type type = typeof(T);
 			if (type == typeof(int))
 			{
-				return (Formatter<T>)(object)new Int32Formatter();
+				return (Formatter<T>)(object)new DelegateFormatter<int>((writer, value) => writer.Write(value), reader => reader.ReadInt32());
+			}
+			if (type == typeof(bool))
+			{
+				return (Formatter<T>)(object)new DelegateFormatter<bool>((writer, value) => writer.Write(value), reader => reader.ReadBoolean());
+			}
+			if (type == typeof(string))
+			{
+				return (Formatter<T>)(object)new DelegateFormatter<string>((writer, value) => writer.Write(value), reader => reader.ReadString());
 			}
 			if (type.IsEnum)
 			{
 				return new EnumFormatter<T>();
+			}
+			var attribute = (FormatterAttribute)Attribute.GetCustomAttribute(type, typeof(FormatterAttribute));
+			if (!ReferenceEquals(attribute, null))
+			{
+				return (Formatter<T>)Activator.CreateInstance(attribute.FormatterType);
 			}
 			throw new ApplicationException(String.Format("Formatter for type {0} is not found", type));
 		}

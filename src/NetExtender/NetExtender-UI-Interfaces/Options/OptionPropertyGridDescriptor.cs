@@ -2,6 +2,8 @@ namespace Quest.Schema.Common.UI.Interfaces.Options
 {
     using System.Diagnostics;
 
+    using DevExpress.XtraVerticalGrid.Rows;
+
     // ReSharper disable once PartialTypeWithSinglePart
     public class OptionPropertyGridDescriptor
     {
@@ -35,6 +37,11 @@ namespace Quest.Schema.Common.UI.Interfaces.Options
             {
                 return null;
             }
+        }
+
+        public virtual BaseRow AddRow(OptionsGridContext context, BaseRow groupParent, string caption, string description)
+        {
+            return null;
         }
 
         public ViewOptionPermission ViewPermission

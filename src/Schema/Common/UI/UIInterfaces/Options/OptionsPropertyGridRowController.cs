@@ -157,6 +157,11 @@ namespace Quest.Schema.Common.UI.Interfaces.Options
 						continue;
 					}
 
+					if (!ReferenceEquals(context.CustomOptionVisibility, null) && !context.CustomOptionVisibility(option, context))
+					{
+						continue;
+					}
+
 					var nameLocalizer = context.OptionsService.OptionNameLocalizer.Localize(option);
 					var descriptionLocalizer = context.OptionsService.OptionDescriptionLocalizer.Localize(option);
 
