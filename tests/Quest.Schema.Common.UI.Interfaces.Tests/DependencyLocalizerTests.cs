@@ -34,7 +34,7 @@ namespace Quest.Schema.Common.UI.Interfaces.Tests
 		[Fact]
 		public void BaseNamePartLocalizerTakesNameOfLevel()
 		{
-			Assert.Equal("dbo", new BaseNamePartLocalizer().Localize(new SearchLevel<string>("dbo")).Value);
+			Assert.Equal("dbo", new BaseNamePartLocalizer().Localize(new SearchLevel<string>("dbo", 0)).Value);
 		}
 	}
 }
