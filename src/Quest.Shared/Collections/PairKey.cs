@@ -20,18 +20,6 @@ namespace Quest.Shared.Collections
 		private readonly T2 m_second;
 		#endregion Fields
 
-		#region Properties
-		public T1 First
-		{
-			get { return m_first; }
-		}
-
-		public T2 Second
-		{
-			get { return m_second; }
-		}
-		#endregion Properties
-
 		#region Methods
 		public override bool Equals(object obj)
 		{

@@ -22,11 +22,6 @@ namespace Quest.Shared.Dictionary
 		#endregion Fields
 
 		#region Properties
-		public string Name
-		{
-			get { return m_name; }
-		}
-
 		public TInfo this[TKey key]
 		{
 			get { return m_infos[key]; }

@@ -19,11 +19,6 @@ namespace Quest.Schema.Common.Interfaces.Tree.Search
 		#endregion Fields
 
 		#region Properties
-		public IList<SearchLevel<T>> Levels
-		{
-			get { return m_levels; }
-		}
-
 		public override int LastLevelTypeIndex
 		{
 			get { return m_levels[m_levels.Count - 1].TypeIndex; }
