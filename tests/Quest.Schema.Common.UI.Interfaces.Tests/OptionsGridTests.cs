@@ -110,19 +110,22 @@ namespace Quest.Schema.Common.UI.Interfaces.Tests
 		public void SerializeThenDeserializeRestoresValuesOfStorageAndSubOptions()
 		{
 			var storage = TestOptions.CreateStorage();
-			m_controller.Options = storage;
+			var saving = new OptionsPropertyGridRowController(new PropertyGridControl()) { Options = storage };
+			var since = new DateTime(2026, 12, 11, 6, 30, 0, DateTimeKind.Utc);
 			storage.Set(TestOptions.Header, "-- saved");
+			storage.Set(TestOptions.Since, since);
 			storage.Set(TestOptions.Shown, CompareStatuses.Added);
 			storage.Get(TestOptions.CompareOptions).Set(TestOptions.IgnoreCase, true);
 			var stream = new MemoryStream();
-			m_controller.Serialize(stream);
-			storage.RestoreDefaults();
+			saving.Serialize(stream);
 
 			stream.Position = 0;
 			m_controller.Deserialize(stream);
 
 			Assert.NotSame(storage, m_controller.Options);
 			Assert.Equal(new[] { TestOptions.Script, TestOptions.General }, m_controller.Options.Groups);
+			Assert.Equal(since, m_controller.Options.Get(TestOptions.Since));
+			Assert.Equal(DateTimeKind.Utc, m_controller.Options.Get(TestOptions.Since).Kind);
 			Assert.Equal(CompareStatuses.Added, m_controller.Options.Get(TestOptions.Shown));
 			Assert.True(m_controller.Options.Get(TestOptions.CompareOptions).Get(TestOptions.IgnoreCase));
 			Assert.Equal("-- saved", Row("Header").Value);

@@ -61,6 +61,10 @@ namespace Quest.Shared.Serialization
 			{
 				return (Formatter<T>)(object)new DelegateFormatter<string>((writer, value) => writer.Write(value), reader => reader.ReadString());
 			}
+			if (type == typeof(DateTime))
+			{
+				return (Formatter<T>)(object)new DelegateFormatter<DateTime>((writer, value) => writer.Write(value.ToBinary()), reader => DateTime.FromBinary(reader.ReadInt64()));
+			}
 			if (type.IsEnum)
 			{
 				return new EnumFormatter<T>();
