@@ -60,7 +60,7 @@ namespace Quest.Schema.Common.UI.Interfaces.Tests
 
 			var types = new FilterSettingsTypesLocalizer();
 			Assert.Equal("Частные настройки", types.Localize(SettingsControllerSettingsTypes.Private).Name);
-			Assert.Equal(0, types.Localize(SettingsControllerSettingsTypes.Public).IcoIndex);
+			Assert.Equal(0, types.Localize(SettingsControllerSettingsTypes.Predefined).IcoIndex);
 
 			Assert.Equal(FilterStringsLocalizer.Instance.Localize(SettingsControllerLocalizeStrings.NewSettingsText),
 				FilterStringsLocalizer.Instance.Localize(SettingsControllerLocalizeStrings.NewText));

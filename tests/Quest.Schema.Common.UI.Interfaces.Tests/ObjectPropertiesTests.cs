@@ -76,7 +76,7 @@ namespace Quest.Schema.Common.UI.Interfaces.Tests
 		}
 
 		[Fact]
-		public void ViewerContextAppendsTypeIconsAndKeepsOneStrongTypeEditorPerProperty()
+		public void ViewerContextAppendsTypeIconsAndKeepsOneEditorPerPropertyAndType()
 		{
 			var images = new ImageList();
 			images.Images.Add(SystemIcons.Information);
@@ -93,7 +93,10 @@ namespace Quest.Schema.Common.UI.Interfaces.Tests
 			Assert.False(context.TryGetValue(Size, out found));
 			Assert.Equal(25, images.Images.Count);
 
-			Assert.Throws<ArgumentException>(() => context.AddEditor(Size, filler));
+			DEColumnEditor plain = context.AddEditor(Size, filler);
+			Assert.True(context.TryGetValue(Size, out found));
+			Assert.Same(plain, found);
+			Assert.Throws<ArgumentException>(() => context.AddEditor(Size, 0x4000, filler));
 			var error = Assert.Throws<ArgumentException>(() => context.AddEditor(new PropertyInfo<int>("Other"), 5, filler));
 			Assert.StartsWith("Type must be strong", error.Message);
 		}

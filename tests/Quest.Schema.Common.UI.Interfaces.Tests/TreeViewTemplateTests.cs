@@ -14,7 +14,7 @@ namespace Quest.Schema.Common.UI.Interfaces.Tests
 		{
 			var types = new TreeViewTemplateSettingsTypesLocalizer();
 			Assert.Equal("Общие настройки", types.Localize(SettingsControllerSettingsTypes.User).Name);
-			Assert.Equal(1, types.Localize(SettingsControllerSettingsTypes.Predefined).IcoIndex);
+			Assert.Equal(0, types.Localize(SettingsControllerSettingsTypes.Predefined).IcoIndex);
 
 			var strings = TreeViewTemplateSettingsStringsLocalizer.Instance;
 			Assert.Equal("Неверное имя настроек", strings.Localize(SettingsControllerLocalizeStrings.NewSettingsWrongNameMessage));

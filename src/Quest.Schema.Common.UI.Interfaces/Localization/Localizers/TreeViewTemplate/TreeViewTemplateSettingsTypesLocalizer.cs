@@ -31,8 +31,8 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.TreeViewTemp
 
 		private static class IcoIndexes
 		{
-			public const int PublicSettings = 0;
-			public const int PrivateSettings = 1;
+			public const int PublicSettings = 1;
+			public const int PrivateSettings = 0;
 		}
 	}
 	internal sealed class TreeViewTemplateSettingsTypesNameLocalizer : Localizer<SettingsControllerSettingsTypes, string>

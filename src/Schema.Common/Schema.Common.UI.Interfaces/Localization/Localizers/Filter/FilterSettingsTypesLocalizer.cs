@@ -39,8 +39,8 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.Filter
         /// </summary>
         private static class IcoIndexes
         {
-            public const int PublicSettings = 0;
-            public const int PrivateSettings = 1;
+            public const int PublicSettings = 1;
+            public const int PrivateSettings = 0;
         }
     }
     

@@ -234,7 +234,8 @@ namespace Quest.Schema.Common.UI.Interfaces.ObjectProperties.Common
 		/// <returns></returns>
 		public DEColumnEditor AddEditor<T>(PropertyInfo<T> property, int type, RepositoryItemsFiller<T> filler, DEColumnEditorConfig config)
 		{
-			if (m_imageComboEditors.ContainsKey(property))
+			Dictionary<int, DEColumnEditor> editors;
+			if (m_imageComboEditors.TryGetValue(property, out editors) && editors.ContainsKey(type))
 			{
 				throw new ArgumentException("Editor already exists for specified property", "property");
 			}
@@ -244,7 +245,12 @@ namespace Quest.Schema.Common.UI.Interfaces.ObjectProperties.Common
 			}
 
 			var ret = DEColumnEditor.CreateWithFillImages(m_repositoryItemsCollection, m_images, config, filler);
-			m_imageComboEditors.Add(property, new Dictionary<int, DEColumnEditor> { { type, ret } });
+			if (ReferenceEquals(editors, null))
+			{
+				editors = new Dictionary<int, DEColumnEditor>();
+				m_imageComboEditors.Add(property, editors);
+			}
+			editors.Add(type, ret);
 			return ret;
 		}
 	}
