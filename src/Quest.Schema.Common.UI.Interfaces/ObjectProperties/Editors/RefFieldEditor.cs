@@ -6,9 +6,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Quest.Common.Forms.Localization;
-using Quest.Schema.Common.Interfaces.Tree.Search;
 using Quest.Shared;
-using Quest.Shared.Localization;
 using Quest.Shared.Memorizing;
 
 namespace Quest.Schema.Common.UI.Interfaces.ObjectProperties.Editors
@@ -41,11 +39,11 @@ namespace Quest.Schema.Common.UI.Interfaces.ObjectProperties.Editors
 				else
 				{
 					MemorizeManager.Instance.Lock();
-					int typeIndex = ((SearchLevels) refValue.Levels).LastLevelTypeIndex;
-					NameAndIconPair pair = ((ILocalizer<int, NameAndIconPair>) m_context.ViewerContext.TypeLocalizer).Localize(typeIndex);
+					int typeIndex = refValue.Levels.LastLevelTypeIndex;
+					NameAndIconPair pair = m_context.ViewerContext.TypeLocalizer.Localize(typeIndex);
 					BeginInit();
 					Buttons[0].Visible = true;
-					Buttons[0].Image = (Image) m_context.ViewerContext.Images[pair.IcoIndex];
+					Buttons[0].Image = m_context.ViewerContext.Images[pair.IcoIndex];
 					Buttons[0].ToolTip = pair.Name;
 					EndInit();
 					MemorizeManager.Instance.Unlock();

@@ -12,7 +12,7 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.DependModifi
     // ReSharper disable once PartialTypeWithSinglePart
     public class DependModifierLocalizer : CachedLocalizerWithNameAndIcon<uint>
     {
-        protected const int LastIcoIndex = (int)IcoIndexes.Text;
+        protected const int LastIcoIndex = IcoIndexes.Text;
 
         public DependModifierLocalizer(Shared.Localization.ILocalizer<uint, string> nameLocalizer)
             : base(nameLocalizer)
@@ -34,22 +34,22 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.DependModifi
             switch (value)
             {
                 case 2048:
-                    return (short)IcoIndexes.Broken;
+                    return IcoIndexes.Broken;
 
                 case 3:
-                    return (short)IcoIndexes.Strong;
+                    return IcoIndexes.Strong;
 
                 case 5:
-                    return (short)IcoIndexes.Soft;
+                    return IcoIndexes.Soft;
 
                 case 16:
-                    return (short)IcoIndexes.Property;
+                    return IcoIndexes.Property;
 
                 case 32:
-                    return (short)IcoIndexes.Snapshot;
+                    return IcoIndexes.Snapshot;
 
                 case 8:
-                    return (short)IcoIndexes.Text;
+                    return IcoIndexes.Text;
                                   
                 default:
                     throw new ApplicationException("Wrong logical branch.");

@@ -45,7 +45,7 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.DependTypes
 		{
 			switch (value)
 			{
-				case (uint)0:
+				case 0:
 					return -1;
 				case 0x10000u:
 					return 0;

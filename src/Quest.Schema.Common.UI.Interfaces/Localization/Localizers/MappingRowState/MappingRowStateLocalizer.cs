@@ -38,22 +38,22 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.MappingRowSt
             switch (value)
             {
                 case MappingRowStates.New:
-                    return (short)IcoIndexes.New;
+                    return IcoIndexes.New;
                 
                 case MappingRowStates.NewChanged:
-                    return (short)IcoIndexes.NewChanged;
+                    return IcoIndexes.NewChanged;
 
                 case MappingRowStates.NotUsed:
-                    return (short)IcoIndexes.NotUsed;
+                    return IcoIndexes.NotUsed;
 
                 case MappingRowStates.SourcePropertyDifferent:
-                    return (short)IcoIndexes.SourcePropertyDifferent;
+                    return IcoIndexes.SourcePropertyDifferent;
 
                 case MappingRowStates.TargetMappingValueNotDefined:
-                    return (short)IcoIndexes.TargetMappingValueNotDefined;
+                    return IcoIndexes.TargetMappingValueNotDefined;
 
                 case MappingRowStates.Used:
-                    return (short)IcoIndexes.Used;
+                    return IcoIndexes.Used;
 
                 default:
                     return -1;
