@@ -4,6 +4,7 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.DependModifi
 
     using Quest.Common.Forms;
     using Quest.Common.Forms.Localization;
+    using Quest.Schema.Common.Interfaces.Model;
     using Quest.Schema.Common.UI.Interfaces.Localization.Resources.DependModifiers;
 
     /// <invariants>
@@ -33,13 +34,13 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.DependModifi
         {
             switch (value)
             {
-                case 2048:
+                case DependType.Broken:
                     return IcoIndexes.Broken;
 
-                case 3:
+                case DependType.Strong:
                     return IcoIndexes.Strong;
 
-                case 5:
+                case DependType.Soft:
                     return IcoIndexes.Soft;
 
                 case 16:

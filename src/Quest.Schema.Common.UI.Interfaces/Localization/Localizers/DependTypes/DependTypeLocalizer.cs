@@ -48,25 +48,25 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.DependTypes
 				case 0:
 					return -1;
 				case 0x10000u:
-					return 0;
+					return IcoIndexes.Above;
 				case 0x10003u:
-					return 1;
+					return IcoIndexes.AboveStrong;
 				case 0x10005u:
-					return 2;
+					return IcoIndexes.AboveSoft;
 				case 0x10803u:
-					return 3;
+					return IcoIndexes.AboveStrongBroken;
 				case 0x10805u:
-					return 4;
+					return IcoIndexes.AboveSoftBroken;
 				case 0x20000u:
-					return 5;
+					return IcoIndexes.Under;
 				case 0x20003u:
-					return 6;
+					return IcoIndexes.UnderStrong;
 				case 0x20005u:
-					return 7;
+					return IcoIndexes.UnderSoft;
 				case 0x20803u:
-					return 8;
+					return IcoIndexes.UnderStrongBroken;
 				case 0x20805u:
-					return 9;
+					return IcoIndexes.UnderSoftBroken;
 			}
 			throw new ApplicationException("Wrong logical branch.");
 		}

@@ -26,19 +26,19 @@ namespace Quest.Schema.Common.UI.Interfaces.Localization.Localizers.Panels
 		{
 			switch (value)
 			{
-				case -1:
+				case CommonPanelsIndexes.Common.Filters:
 					return IcoIndexes.Filters;
-				case -101:
+				case CommonPanelsIndexes.ModelViewer.ObjectProperties:
 					return IcoIndexes.Properties;
-				case -2:
+				case CommonPanelsIndexes.Common.SelectedViewer:
 					return IcoIndexes.SelectedViewer;
-				case -102:
+				case CommonPanelsIndexes.ModelViewer.Script:
 					return IcoIndexes.Script;
-				case -103:
+				case CommonPanelsIndexes.ModelViewer.Dependencies:
 					return IcoIndexes.Dependencies;
-				case -104:
+				case CommonPanelsIndexes.ModelViewer.DependencyGraph:
 					return IcoIndexes.DependencyGraph;
-				case -201:
+				case CommonPanelsIndexes.MultiPairModelViewer.Targets:
 					return IcoIndexes.Targets;
 				default:
 					throw new ApplicationException("Wrong logical branch.");
