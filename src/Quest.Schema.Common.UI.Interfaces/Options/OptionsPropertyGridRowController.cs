@@ -162,18 +162,18 @@ namespace Quest.Schema.Common.UI.Interfaces.Options
 						continue;
 					}
 
-					var nameLocalizer = context.OptionsService.OptionNameLocalizer.Localize(option);
-					var descriptionLocalizer = context.OptionsService.OptionDescriptionLocalizer.Localize(option);
+					var caption = context.OptionsService.OptionNameLocalizer.Localize(option);
+					var description = context.OptionsService.OptionDescriptionLocalizer.Localize(option);
 
 					if (descriptor.IsSubOptions)
 					{
-						var subParent = context.Grid.AddCategoryRow(groupRow, nameLocalizer, descriptionLocalizer);
+						var subParent = context.Grid.AddCategoryRow(groupRow, caption, description);
 						var subContext = context.GetChildContext((OptionInfo<OptionsStorage>)option);
 						FillRows(subParent, subContext, true);
 					}
 					else
 					{
-						context.AddRow(option, descriptor.AddRow(context, groupRow, nameLocalizer, descriptionLocalizer));
+						context.AddRow(option, descriptor.AddRow(context, groupRow, caption, description));
 						context.AddValueChangedAction(descriptor.ValueChangedAction);
 					}
 				}
